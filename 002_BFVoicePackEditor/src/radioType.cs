@@ -802,10 +802,10 @@ namespace BFVoicePackEditor
     class Radio
     {
         /// <summary>
-        /// The position in this array is the index that setRadioConfig expects. With one entry, 0
-        /// is the only accepted value.
+        /// The position in this array is the index that setRadioConfig expects, one entry per
+        /// model in the order they are declared above.
         /// </summary>
-        public radioType[] radios = new radioType[] { new F8HPPro() };
+        public radioType[] radios = new radioType[] { new UV17ProGPS(), new UV17Pro(), new UV30GPro(), new F8HPPro() };
         
         /// <summary>
         /// The fields below are filled only by setRadioConfig. They stay null or zero until it has

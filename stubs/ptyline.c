@@ -1,0 +1,32 @@
+/* Stand-in for a serial line's modem control on a pseudo-terminal: an LD_PRELOAD library.
+ * Mono's SerialPort.Open sets DTR and RTS with modem-control ioctls, which a pseudo-terminal
+ * refuses with ENOTTY. Those four requests then report success (TIOCMGET's value 0); every
+ * other ioctl passes through unchanged.
+ * Build: gcc -shared -fPIC -o stubs/ptyline.so stubs/ptyline.c -ldl */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long request, ...)
+{
+    static int (*real_ioctl)(int, unsigned long, void *);
+    va_list args;
+    void *arg;
+    int result;
+
+    va_start(args, request);
+    arg = va_arg(args, void *);
+    va_end(args);
+    if (!real_ioctl)
+        real_ioctl = (int (*)(int, unsigned long, void *))dlsym(RTLD_NEXT, "ioctl");
+    result = real_ioctl(fd, request, arg);
+    if (result == -1 && errno == ENOTTY &&
+        (request == TIOCMGET || request == TIOCMSET || request == TIOCMBIS || request == TIOCMBIC)) {
+        if (request == TIOCMGET && arg)
+            *(int *)arg = 0;
+        return 0;
+    }
+    return result;
+}

@@ -41,11 +41,11 @@ static class Stubs
     /// <summary>
     /// Starts the radio stand-in for a handshake and waits for its port link.
     /// </summary>
-    public static Process Radio(string handshake, string link, string image)
+    public static Process Radio(string handshake, string link, string image, string fault = "")
     {
         File.Delete(image);
         File.Delete(link);
-        Process radio = Run("python3", "\"" + Path.Combine(Folder, "radio") + "\" " + link + " " + handshake + " " + image);
+        Process radio = Run("python3", "\"" + Path.Combine(Folder, "radio") + "\" " + link + " " + handshake + " " + image + " " + fault);
         for (int i = 0; i < 100 && !File.Exists(link); i++) Thread.Sleep(50);
         return radio;
     }

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using BFVoicePackEditor;
 using Xunit;
@@ -98,11 +100,38 @@ public class VoicePackEditorTests
             List<int> progress = new List<int>();
             helper.ProgressUpdate.ComInfo += (s, e) => progress.Add(e.ProgressValue);
             Assert.Equal(1, helper.LinkDevice(link));
+            // The user may take longer than the one-second reply timeout to start the write.
+            Thread.Sleep(1500);
             Assert.True(helper.Doit());
             Assert.True(radio.WaitForExit(10000));
             Assert.Equal(100, progress.Last());
             byte[] written = File.ReadAllBytes(image);
             Assert.Equal(voicePack.radio.voicePackBuffer.Take(voicePack.packSize), written.Take(voicePack.packSize));
+        }
+    }
+
+    [Theory]
+    [InlineData("crc", true)]
+    [InlineData("length", true)]
+    [InlineData("reject", false)]
+    public void WriteSendsAgainAfterADamagedReplyAndFailsWhenRefused(string fault, bool written)
+    {
+        VoicePack voicePack = Pack(0);
+        string link = Path.GetTempPath() + "test-radio", image = Path.GetTempPath() + "test-radio.img";
+        using (var radio = Stubs.Radio(voicePack.radio.handshake, link, image, fault))
+        {
+            ImportVoiceHelper helper = new ImportVoiceHelper(0, voicePack.radio.voicePackBuffer, voicePack.packSize);
+            helper.handshake = voicePack.radio.handshake;
+            Assert.Equal(1, helper.LinkDevice(link));
+            Task<bool> upload = Task.Run(() => helper.Doit());
+            Assert.True(upload.Wait(30000));
+            Assert.Equal(written, upload.Result);
+            if (!written) radio.Kill();
+            else
+            {
+                Assert.True(radio.WaitForExit(10000));
+                Assert.Equal(voicePack.radio.voicePackBuffer.Take(voicePack.packSize), File.ReadAllBytes(image).Take(voicePack.packSize));
+            }
         }
     }
 

@@ -141,7 +141,7 @@ namespace BFVoicePackEditor
                 {
                     SetButtons(true);
                     if (done) MessageBox.Show("The voice pack was written to the radio.", "Write", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    else MessageBox.Show("Writing to the radio failed: no answer from the radio.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    else MessageBox.Show("Writing to the radio failed: no answer from the radio, or it refused the pack.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }));
             });
             thread.IsBackground = true;

@@ -76,8 +76,8 @@ namespace BFVoicePackEditor
         }
 
         /// <summary>
-        /// Returns 1 when the port opens and -1 on any failure. Both timers are created and started
-        /// here, so this must run before Doit.
+        /// Returns 1 when the port opens and -1 on any failure. Both timers are created here, so
+        /// this must run before Doit.
         /// </summary>
         public int LinkDevice( string portName)
         {
@@ -112,7 +112,7 @@ namespace BFVoicePackEditor
             overTimer.Elapsed += new ElapsedEventHandler(OverTimer_Elapsed);
             overTimer.Interval = 1000;         //执行间隔时间,单位为毫秒; 
             overTimer.AutoReset = false;      // 指定Timer只执行一次
-            overTimer.Enabled = true;
+            overTimer.Enabled = false;
 
             rxOverTimer = new System.Timers.Timer();
             rxOverTimer.Elapsed += new ElapsedEventHandler(RxOverTimer_Elapsed);
@@ -227,7 +227,7 @@ namespace BFVoicePackEditor
         /// <summary>
         /// State machine: handshake, then erase, then set address, then 1024-byte writes, then the
         /// closing "Over" packet. A 'Y' reply moves to the next step, and any other valid reply
-        /// ends the transfer early.
+        /// ends the transfer as failed.
         /// </summary>
         public bool Communication()
         {
@@ -325,18 +325,19 @@ namespace BFVoicePackEditor
                             if (flagReceivePackageOver)//receieve over
                             {
                                 flagReceivePackageOver = false;
-                                // The frame is read from index 1, so bufForData[1] becomes the
-                                // echoed command that the switch below and the retry logic both
-                                // use.
-                                port.Read(bufForData, 1, port.BytesToRead);
-                                byte[] DataOrDie = AnalysisPackage(bufForData);
-                                overTimer.Stop();
+                                // The frame is read from index 1 of its own buffer, so reply[1]
+                                // becomes the echoed command that the switch below uses, and
+                                // bufForData keeps the request for the retry logic.
+                                byte[] reply = new byte[bufForData.Length];
+                                port.Read(reply, 1, port.BytesToRead);
+                                byte[] DataOrDie = AnalysisPackage(reply);
                                 if (DataOrDie != null)
                                 {
+                                    overTimer.Stop();
                                     if (DataOrDie[0] == (byte)'Y' && DataOrDie.Length ==1)
                                     {
 
-                                        switch (bufForData[1])
+                                        switch (reply[1])
                                         {
                                             case (byte)COMMAND_TYPE.CMD_HANDSHAKE:
                                                 // A successful handshake fixes the target at
@@ -387,8 +388,11 @@ namespace BFVoicePackEditor
                                         }
 
                                     }
-                                    else  comStep = IMPORT_STEP.Step_Over;
+                                    else goto exit3;
                                 }
+                                // A damaged reply is dropped: the reply timer goes on, and on its
+                                // timeout the request is sent again.
+                                else comStep = IMPORT_STEP.Step_Receive_1;
                             }
                             else//receive doesn't over
                             {
@@ -445,8 +449,6 @@ namespace BFVoicePackEditor
                     }
                 }
             }
-        // Also reached on a rejected reply, so a "Over" packet and 100 % progress do not mean
-        // every block was acknowledged.
         exit2:
 
             byte[] buffer = System.Text.Encoding.ASCII.GetBytes("Over");
@@ -488,14 +490,14 @@ namespace BFVoicePackEditor
             return 6 + len + 2;
         }
         /// <summary>
-        /// Returns the payload, or null when the length is zero or the CRC does not match. The
-        /// length field is trusted as read, without a bound check.
+        /// Returns the payload, or null when the length is zero, runs past the buffer or the CRC
+        /// does not match.
         /// </summary>
         private byte[] AnalysisPackage(byte[] buffer)
         {
             int len = (((int)buffer[4]) << 8) + ((int)(buffer[5]) & 0xFF);
             byte[] dat;
-            if (len != 0)
+            if (len != 0 && 6 + len + 2 <= buffer.Length)
             {
 
                 dat = new byte[len];

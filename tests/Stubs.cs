@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Xunit;
 
@@ -48,6 +49,21 @@ static class Stubs
         Process radio = Run("python3", "\"" + Path.Combine(Folder, "radio") + "\" " + link + " " + handshake + " " + image + " " + fault);
         for (int i = 0; i < 100 && !File.Exists(link); i++) Thread.Sleep(50);
         return radio;
+    }
+
+    /// <summary>
+    /// Closes each message box that the code shows on this thread until disposed.
+    /// </summary>
+    public static IDisposable CloseMessageBoxes()
+    {
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+        timer.Interval = 200;
+        timer.Tick += (s, e) =>
+        {
+            foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) form.Close();
+        };
+        timer.Start();
+        return timer;
     }
 
     private static Process Run(string file, string arguments)

@@ -42,6 +42,16 @@ public class VoicePackEditorTests
         Assert.Equal(4000 / 2, voicePack.radio.voiceArray[slot].Length);
         Assert.False(voicePack.isOriginalVoice(slot));
         Assert.Equal(size - voicePack.originalRadio.voiceArray[slot].Length + 2000, voicePack.packSize);
+
+        // A file the converter can't read is refused, not replaced by the last import's sound.
+        int other = voicePack.radio.wordIndexes[6];
+        string text = Path.Combine(Path.GetTempPath(), "test-not-audio.txt");
+        File.WriteAllText(text, "not a sound");
+        using (Stubs.CloseMessageBoxes())
+        {
+            Assert.False(voicePack.readVoice(text, other));
+        }
+        Assert.True(voicePack.isOriginalVoice(other));
     }
 
     [Fact]

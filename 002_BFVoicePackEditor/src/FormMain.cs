@@ -85,10 +85,6 @@ namespace BFVoicePackEditor
             }
         }
 
-        /// <summary>
-        /// readVoice puts the old sound back when the pack would be too big, but leaves the buffer
-        /// built for the new one, so it is rebuilt here.
-        /// </summary>
         private void buttonImport_Click(object sender, EventArgs e)
         {
             using (OpenFileDialog dialog = new OpenFileDialog())
@@ -98,7 +94,6 @@ namespace BFVoicePackEditor
                 voicePack.importVolume = (double)numericVolume.Value;
                 voicePack.readVoice(dialog.FileName, SelectedSlot());
             }
-            if (voicePack.packToBig) voicePack.generateVoicePack();
             RefreshView();
         }
 

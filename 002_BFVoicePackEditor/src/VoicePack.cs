@@ -121,8 +121,9 @@ namespace BFVoicePackEditor
                     if (radio.fileHeader == readTempHeader)
                     {
                         // One Read call on a GZipStream can return fewer bytes than asked for, so
-                        // the buffer may be only partly filled.
-                        zs.Read(radio.voicePackBuffer, 0, radio.voicePackBuffer.Length);
+                        // it is read until the buffer is full or the stream ends.
+                        for (int read = 0, got = 1; read < radio.voicePackBuffer.Length && got > 0; read += got)
+                            got = zs.Read(radio.voicePackBuffer, read, radio.voicePackBuffer.Length - read);
                     }
                     else
                     {
@@ -161,12 +162,13 @@ namespace BFVoicePackEditor
         }
         /// <summary>
         /// Converts any audio file to 8 kHz mono WAV with ffmpeg at importVolume, then to VOX with
-        /// vox.exe, and swaps it in. If the rebuilt pack is too big the old prompt is put back, but
-        /// true is still returned.
+        /// vox.exe, and swaps it in. If the rebuilt pack is too big the old prompt is put back and
+        /// the pack rebuilt, but true is still returned.
         /// </summary>
         public bool readVoice( String voicePath, int voiceIndex )
         {
             String tempFilesPath = Path.GetTempPath();
+            File.Delete(tempFilesPath + "temp.wav");
             File.Delete(tempFilesPath + "temp.vox");
 
             Process cmd = new Process();
@@ -184,12 +186,13 @@ namespace BFVoicePackEditor
             scmd.Arguments = " -b 16 \"" + tempFilesPath + "temp.wav\" \"" + tempFilesPath + "temp.vox\"";
             try { cmd.Start(); } catch { MessageBox.Show("vox audio converter not found.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); return false; }
             cmd.WaitForExit();
+            cmd.Dispose();
             try
             {
                 byte[] oldVoice = radio.voiceArray[voiceIndex];
                 radio.voiceArray[voiceIndex] = File.ReadAllBytes(tempFilesPath + "temp.vox");
                 generateVoicePack();
-                if (packToBig) { radio.voiceArray[voiceIndex] = oldVoice; }
+                if (packToBig) { radio.voiceArray[voiceIndex] = oldVoice; generateVoicePack(); }
                 return true;
             }
             catch { MessageBox.Show("Error reading voice file", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); return false; }
@@ -201,7 +204,7 @@ namespace BFVoicePackEditor
             String fileExtension = Path.GetExtension(exportPath);
             if (fileExtension == ".vpa")
             {
-                using (FileStream fs = File.OpenWrite(exportPath))
+                using (FileStream fs = File.Create(exportPath))
                 {
                     fs.Write(HeaderBuffer, 0, HeaderBuffer.Length);
                     fs.WriteByte(0);
@@ -296,6 +299,7 @@ namespace BFVoicePackEditor
             cmd.StartInfo = scmd;
             try { cmd.Start(); } catch { MessageBox.Show("devox audio converter not found.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             cmd.WaitForExit(5000);
+            cmd.Dispose();
             if (File.Exists(tempFilesPath + "temp.wav"))
             {
                 player = new SoundPlayer(tempFilesPath + "temp.wav");

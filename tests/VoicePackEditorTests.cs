@@ -124,6 +124,7 @@ public class VoicePackEditorTests
     [InlineData("crc", true)]
     [InlineData("length", true)]
     [InlineData("reject", false)]
+    [InlineData("silent", false)]
     public void WriteSendsAgainAfterADamagedReplyAndFailsWhenRefused(string fault, bool written)
     {
         VoicePack voicePack = Pack(0);

@@ -136,14 +136,14 @@ namespace BFVoicePackEditor
         }
 
         /// <summary>
-        /// Gives each request five retries after its first timeout. flagOverTime is not cleared
-        /// here, only in the retry branches.
+        /// Each request gets five retries after its first timeout: the count is set again only when
+        /// the handshake or a reply is accepted, as a retry may send its request through here.
+        /// flagOverTime is not cleared here, only in the retry branches.
         /// </summary>
         private void OverTimer_Start()
         {
             overTimer.Start(); 
             flagReceivePackageOver = false;
-            countOverTime = 5;
         }
         /// <summary>
         /// Raw handshake first, then the packet exchange. Both close the port themselves when they
@@ -152,6 +152,7 @@ namespace BFVoicePackEditor
         public bool Doit()
         {
             comStep = IMPORT_STEP.Step_HandShake_Jump1;
+            countOverTime = 5;
             if( HandShake() == false) return false;
             if( Communication()== false ) return false;
             return true;
@@ -216,6 +217,7 @@ namespace BFVoicePackEditor
 
             comStep = IMPORT_STEP.Step_HandShake;
             overTimer.Stop();
+            countOverTime = 5;
             Thread.Sleep(100);     
             return true;
 
@@ -334,6 +336,7 @@ namespace BFVoicePackEditor
                                 if (DataOrDie != null)
                                 {
                                     overTimer.Stop();
+                                    countOverTime = 5;
                                     if (DataOrDie[0] == (byte)'Y' && DataOrDie.Length ==1)
                                     {
 

@@ -125,7 +125,7 @@ public class VoicePackEditorTests
     [InlineData("length", true)]
     [InlineData("reject", false)]
     [InlineData("silent", false)]
-    public void WriteSendsAgainAfterADamagedReplyAndFailsWhenRefused(string fault, bool written)
+    public void WriteSendsAgainAfterADamagedReplyAndFailsWhenRefusedOrUnanswered(string fault, bool written)
     {
         VoicePack voicePack = Pack(0);
         string link = Path.GetTempPath() + "test-radio", image = Path.GetTempPath() + "test-radio.img";

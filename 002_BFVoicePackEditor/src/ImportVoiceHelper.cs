@@ -56,7 +56,7 @@ namespace BFVoicePackEditor
         /// Replaced by the array handed to the constructor, so this initial allocation is never
         /// used for sending.
         /// </summary>
-        private byte [] bufferBmpData = new byte[1024*1024+192*1024];
+        private byte [] bufferVoicePack = new byte[1024*1024+192*1024];
         private UInt32 byteOfData = 1024 * 1024 + 192 * 1024 ;
 
         private int progressValue = 0;
@@ -70,7 +70,7 @@ namespace BFVoicePackEditor
         /// </summary>
         public ImportVoiceHelper( int indexModelType  , byte[] voicePack ,int packSize)
         {
-            bufferBmpData = voicePack;
+            bufferVoicePack = voicePack;
             this.indexModelType = indexModelType;
             byteOfData = (UInt32)packSize;
         }
@@ -288,11 +288,11 @@ namespace BFVoicePackEditor
                             comStep = IMPORT_STEP.Step_Receive_1;           
                             break;
                         // indexAddress is the next byte to send. Each block is copied before the
-                        // bound is checked, so bufferBmpData must extend at least 1024 bytes past
+                        // bound is checked, so bufferVoicePack must extend at least 1024 bytes past
                         // the last block start.
                         case IMPORT_STEP.Step_Data:
                             byte[] cmd_data = new byte[ 1024];
-                            Array.Copy(bufferBmpData , (int)indexAddress, cmd_data , 0, 1024);
+                            Array.Copy(bufferVoicePack , (int)indexAddress, cmd_data , 0, 1024);
                             if (indexAddress <= byteOfData)
                             {
                                 packageLength = LoadPackage(COMMAND_TYPE.CMD_WRITE, packageID, 1024, cmd_data); 
@@ -332,12 +332,12 @@ namespace BFVoicePackEditor
                                 // bufForData keeps the request for the retry logic.
                                 byte[] reply = new byte[bufForData.Length];
                                 port.Read(reply, 1, port.BytesToRead);
-                                byte[] DataOrDie = AnalysisPackage(reply);
-                                if (DataOrDie != null)
+                                byte[] replyData = AnalysisPackage(reply);
+                                if (replyData != null)
                                 {
                                     overTimer.Stop();
                                     countOverTime = 5;
-                                    if (DataOrDie[0] == (byte)'Y' && DataOrDie.Length ==1)
+                                    if (replyData[0] == (byte)'Y' && replyData.Length ==1)
                                     {
 
                                         switch (reply[1])

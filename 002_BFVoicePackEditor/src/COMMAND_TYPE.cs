@@ -10,6 +10,6 @@ namespace BFVoicePackEditor
 		CMD_ERASE,
 		CMD_OVER = 6,
 		CMD_WRITE = 87,
-		FRAM_HEADER = 165
+		FRAME_HEADER = 165
 	}
 }

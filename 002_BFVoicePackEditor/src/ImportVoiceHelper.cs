@@ -292,7 +292,7 @@ namespace BFVoicePackEditor
                         // the last block start.
                         case IMPORT_STEP.Step_Data:
                             byte[] cmd_data = new byte[ 1024];
-                            Array.Copy(bufferVoicePack , (int)indexAddress, cmd_data , 0, 1024);
+                            Array.Copy(bufferVoicePack , indexAddress, cmd_data , 0, 1024);
                             if (indexAddress <= byteOfData)
                             {
                                 packageLength = LoadPackage(COMMAND_TYPE.CMD_WRITE, packageID, 1024, cmd_data); 
@@ -313,7 +313,7 @@ namespace BFVoicePackEditor
                                 // Bytes are skipped until the 0xA5 start code. The rest of the
                                 // frame is then read as one piece after the line has been quiet
                                 // for 30 ms.
-                                if (bufForData[0] == 0xA5)//Received the start code 
+                                if (bufForData[0] == (byte)COMMAND_TYPE.FRAME_HEADER)//Received the start code 
                                 {
                                     comStep = IMPORT_STEP.Step_Receive_2;
                                     flagReceivePackageOver = false;
@@ -477,7 +477,7 @@ namespace BFVoicePackEditor
         /// </summary>
         private int LoadPackage(COMMAND_TYPE cmd, int packageID, int len, byte[] dat)
         {
-            bufForData[0] = 0xA5;
+            bufForData[0] = (byte)COMMAND_TYPE.FRAME_HEADER;
             bufForData[1] = (byte)cmd;
             bufForData[2] = (byte)((packageID >> 8) & 0xFF);
             bufForData[3] = (byte)((packageID) & 0xFF);
@@ -498,7 +498,7 @@ namespace BFVoicePackEditor
         /// </summary>
         private byte[] AnalysisPackage(byte[] buffer)
         {
-            int len = (((int)buffer[4]) << 8) + ((int)(buffer[5]) & 0xFF);
+            int len = (buffer[4] << 8) + (buffer[5] & 0xFF);
             byte[] dat;
             if (len != 0 && 6 + len + 2 <= buffer.Length)
             {
@@ -508,7 +508,7 @@ namespace BFVoicePackEditor
                 {
                     dat[i] = buffer[6 + i];
                 }
-                int crcTemp = (((int)buffer[6 + len]) << 8) + ((int)(buffer[6 + len + 1]) & 0xFF);
+                int crcTemp = (buffer[6 + len] << 8) + (buffer[6 + len + 1] & 0xFF);
                 int crcCompute = CrcValidation(buffer, 1, len + 5) & 0xFFFF;
 
                 if (crcTemp != crcCompute)
@@ -531,7 +531,7 @@ namespace BFVoicePackEditor
             int current;
             for (int i = 0; i < count; i++)
             {
-                current = ((int)dat[i + offset]);
+                current = dat[i + offset];
                 crc_reg = crc_reg ^ (current << 8);
                 for (int j = 0; j < 8; j++)
                 {

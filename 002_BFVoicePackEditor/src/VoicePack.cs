@@ -213,12 +213,10 @@ namespace BFVoicePackEditor
             }
             else
             {
-                string empty = "\0";
-                byte[] empty_array = empty.ToCharArray().Select(c => (byte)c).ToArray();
                 using (GZipStream zs = new GZipStream(File.Create(exportPath), CompressionMode.Compress,false))
                 {
                     zs.Write(HeaderBuffer, 0, HeaderBuffer.Length);
-                    zs.Write(empty_array, 0, 1);
+                    zs.WriteByte(0);
                     zs.Write(radio.voicePackBuffer, 0, radio.voicePackBuffer.Length);
                     zs.Close();
                 }
